@@ -160,7 +160,7 @@ namespace FT817
 
         private void Form2_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (form2Close != true)             //form2Closeで終了のときはｘ
+            if (form2Close != true && e.CloseReason == CloseReason.UserClosing)  //form2Closeで終了のときはｘ
             {                                                   //ボタンが押され時
                 e.Cancel = true;              //通常のｘ押しのとき操作をキャンセル
             }
